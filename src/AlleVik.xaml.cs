@@ -26,10 +26,9 @@ namespace ReflectionStudio.Components.UserControls
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            var b = sender as Button;
             btnActive = sender as Button;
             // Every button in the XAML sets a Tag, so ToString is not called on null here.
-            var tag = b.Tag.ToString();
+            var tag = btnActive.Tag.ToString();
         }
     }
 }
